@@ -1,0 +1,20 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace Peltafen.Compliance.ChoModule.Reporting
+{
+    /// <summary>
+    /// Report build request; Identificador is limited to 50 characters and Id is optional.
+    /// </summary>
+    public class CheckOneReportBuildInput
+    {
+        public long? Id { set; get; }
+
+        [MaxLength(50)]
+        public string Identificador { set; get; }
+    }
+
+    public class CheckOneReportBuildOutput
+    {
+        public long Id { set; get; }
+    }
+}
