@@ -1,6 +1,5 @@
 using System;
 using Abp.Application.Services.Dto;
-using Peltafen.Compliance.Ciclos.Mecanica.Dto;
 using Peltafen.Compliance.ChoModule.SearchEngines;
 using Peltafen.Compliance.Agent;
 

@@ -1,5 +1,4 @@
 using Abp.Application.Services.Dto;
-using Peltafen.Compliance.Ciclos.Mecanica.Dto;
 using Peltafen.Compliance.Dto;
 
 namespace Peltafen.Compliance.ChoModule.Batch
