@@ -2,6 +2,9 @@ using System.Linq;
 using Abp;
 using Abp.Dependency;
 using Abp.Modules;
+using Abp.Runtime.Validation;
+using Abp.Runtime.Validation.Interception;
+using Peltafen.Compliance.ChoModule.Batch;
 using Xunit;
 
 namespace Peltafen.Compliance.ChoModule.Tests
@@ -26,6 +29,26 @@ namespace Peltafen.Compliance.ChoModule.Tests
             var core = modules.IndexOf(typeof(ComplianceCoreSharedModule));
             Assert.True(core >= 0);
             Assert.True(core < modules.IndexOf(typeof(ChoApplicationSharedModule)));
+        }
+
+        [Fact]
+        public void Batch_control_edit_input_is_validated_as_the_host_validates_it()
+        {
+            using var bootstrapper = Boot();
+            var method = typeof(IChoBatchApplicationService).GetMethod(nameof(IChoBatchApplicationService.CreateOrUpdateBatchControlConfig));
+
+            void Validate(CheckOneBatchControlConfigEditInput input)
+            {
+                var validator = bootstrapper.IocManager.Resolve<MethodInvocationValidator>();
+                validator.Initialize(method, new object[] { input });
+                validator.Validate();
+            }
+
+            Validate(new CheckOneBatchControlConfigEditInput { Name = "Monthly", SegmentName = "Clients" });
+
+            Assert.Throws<AbpValidationException>(() => Validate(new CheckOneBatchControlConfigEditInput { Id = 0, Name = "Monthly", SegmentName = "Clients" }));
+            Assert.Throws<AbpValidationException>(() => Validate(new CheckOneBatchControlConfigEditInput { Name = new string('n', 51), SegmentName = "Clients" }));
+            Assert.Throws<AbpValidationException>(() => Validate(new CheckOneBatchControlConfigEditInput { Name = "Monthly" }));
         }
     }
 }
