@@ -23,13 +23,13 @@ namespace Peltafen.Compliance.ChoModule
         /// The only required string; validation rejects null or longer than 50 characters.
         /// </summary>
         [Required]
-        [MaxLength(50)]
+        [MaxLength(Consts.RepositorioConsts.Max50CharLength)]
         public string Identificador { get; set; }
 
         /// <summary>
         /// MaxLength only applies when data annotation validation runs.
         /// </summary>
-        [MaxLength(191)]
+        [MaxLength(Consts.RepositorioConsts.Max191CharLength)]
         public string Nombre { get; set; }
         public string Tipo { get; set; }
         
@@ -39,9 +39,9 @@ namespace Peltafen.Compliance.ChoModule
         /// </summary>
         public int? EdadPersona { get; set; }
         public int? DomiciliosCant { get; set; }
-        [MaxLength(191)]
+        [MaxLength(Consts.RepositorioConsts.Max191CharLength)]
         public string LugarNacimiento { get; set; }
-        [MaxLength(150)]
+        [MaxLength(Consts.RepositorioConsts.Max150CharLength)]
         public string Nacionalidad { get; set; }
         public string Actividad { get; set; }
         public int? ActividadCant { get; set; }
@@ -54,16 +54,16 @@ namespace Peltafen.Compliance.ChoModule
         public int? FacturasApocrifasCant { get; set; }
         public int? LicitacionesCant { get; set; }
         public bool? TieneCompras { get; set; }
-        [MaxLength(20)]
+        [MaxLength(Consts.RepositorioConsts.Max20CharLength)]
         public string EstadoFiscal { get; set; }
-        [MaxLength(5)]
+        [MaxLength(Consts.RepositorioConsts.Max5CharLength)]
         public string Genero { get; set; }
         public decimal? MontoImportaciones { get; set; }
         public decimal? MontoExportaciones { get; set; }
         public bool? DefuncionReportada { get; set; }
-        [MaxLength(100)]
+        [MaxLength(Consts.RepositorioConsts.Max100CharLength)]
         public string Profesion { get; set; }
-        [MaxLength(100)]
+        [MaxLength(Consts.RepositorioConsts.Max100CharLength)]
         public string EstadoCivil { get; set; }
         public int? ClasePersona { get; set; }
         public int? TelefonosCant { get; set; }
@@ -79,7 +79,7 @@ namespace Peltafen.Compliance.ChoModule
         public int? NoticiasAdversasCant { get; set; }
         public int? RelSociedadesCant { get; set; }
         public int? QuiebrasCant { get; set; }
-        [MaxLength(20)]
+        [MaxLength(Consts.RepositorioConsts.Max20CharLength)]
         public string NSEClase { get; set; }
         /// <summary>
         /// NSEMinimo and NSEMaximo bound a range with no check that the minimum is below the

@@ -13,7 +13,7 @@ namespace Peltafen.Compliance.ChoModule.Batch
         public long? Id { set; get; }
 
         [Required]
-        [MaxLength(50)]
+        [MaxLength(Consts.RepositorioConsts.Max50CharLength)]
         public string Name { set; get; }
 
         [Required]

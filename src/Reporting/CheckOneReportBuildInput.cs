@@ -9,7 +9,7 @@ namespace Peltafen.Compliance.ChoModule.Reporting
     {
         public long? Id { set; get; }
 
-        [MaxLength(50)]
+        [MaxLength(Consts.RepositorioConsts.Max50CharLength)]
         public string Identificador { set; get; }
     }
 
